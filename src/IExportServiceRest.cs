@@ -1,11 +1,6 @@
-using System;
 using System.IO;
 using System.ServiceModel;
 using System.ServiceModel.Web;
-
-using DevExpress.Xpf.Printing.Service.Common;
-using DevExpress.Xpf.Printing.Service.DataContracts;
-using DevExpress.Xpf.Printing.Service.Native.Services;
 
 namespace DevExpress.Xpf.Printing.Service {
 	[ServiceContract]

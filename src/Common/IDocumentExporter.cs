@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 using DevExpress.XtraPrinting;
 
 namespace DevExpress.Xpf.Printing.Service.Common {

@@ -1,8 +1,3 @@
-using System.Threading;
-
-
-
-
 namespace DevExpress.Xpf.Printing.Service.Native
 {
 	/// <summary>

@@ -1,10 +1,7 @@
 using DevExpress.Xpf.Printing.Service.Common;
 using DevExpress.Xpf.Printing.Service.DataContracts;
 
-using DevExpress.Xpo.DB;
 using DevExpress.Xpo;
-using DevExpress.Xpf.Printing.Service.Native.DAL;
-using DevExpress.Xpf.Printing.Native;
 using DevExpress.XtraPrinting;
 
 namespace DevExpress.Xpf.Printing.Service.Native.Services {
